@@ -503,6 +503,8 @@ namespace Bradaren.PersianSpanDatePicker
             pdpFrom.SilentEvent = false;
             pdpTo.SilentEvent = false;            
 
+            PopulateDateRange();
+
             // Reload the controls.
             OnReloadDate(new DateEventArgs());
         }

@@ -1,4 +1,5 @@
 using System;
+using Bradaren.PersianDatePicker;
 
 namespace Bradaren.PersianSpanDatePicker
 {
