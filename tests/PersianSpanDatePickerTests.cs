@@ -117,8 +117,9 @@ namespace Bradaren.PersianSpanDatePicker.Tests
         {
             DateTime now = DateTime.Now;
             PersianCalendar calendar = new PersianCalendar();
-            int year = calendar.GetYear(now), month = calendar.GetMonth(now);
+            int year = calendar.GetYear(now);
             string today = Text(now);
+            Func<DateTime, string> lastDay = date => Text(date).Remove(8) + calendar.GetDaysInMonth(calendar.GetYear(date), calendar.GetMonth(date));
             this.ShowForm();
 
             Action<string, string, string> pick = (item, from, to) =>
@@ -133,10 +134,14 @@ namespace Bradaren.PersianSpanDatePicker.Tests
                 this.AssertRange(true);
             };
 
-            pick("itemThisMonth", String.Format("{0:0000}/{1:00}/01", year, month),
-                String.Format("{0:0000}/{1:00}/{2:00}", year, month, calendar.GetDaysInMonth(year, month)));
             pick("itemLastSevenDays", Text(now.AddDays(-6)), today);
+            pick("itemThisMonth", Text(now).Remove(8) + "01", lastDay(now));
+            pick("itemLastMonth", Text(calendar.AddMonths(now, -1)).Remove(8) + "01", lastDay(calendar.AddMonths(now, -1)));
+            pick("itemNextMonth", Text(calendar.AddMonths(now, 1)).Remove(8) + "01", lastDay(calendar.AddMonths(now, 1)));
+            pick("itemLastYear", (year - 1) + "/01/01", (year - 1) + "/12/" + calendar.GetDaysInMonth(year - 1, 12));
+            pick("itemNextYear", (year + 1) + "/01/01", (year + 1) + "/12/" + calendar.GetDaysInMonth(year + 1, 12));
             pick("itemLastOneYear", Text(calendar.AddYears(now, -1)), today);
+            pick("itemNextOneYear", today, Text(calendar.AddYears(now, 1)));
             pick("itemClearAll", "", "");
 
             Box("pdpFrom").SetDate(Date(1405, 3, 1), true);

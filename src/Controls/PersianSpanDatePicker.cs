@@ -395,7 +395,7 @@ namespace Bradaren.PersianSpanDatePicker
                 case DatePickerItems.LastMonth:
                     PersianDateTime pdtcm = new PersianDateTime();
                     pdtcm = PersianDateTime.Now;
-                    pdtcm.AddMonths(-1);
+                    pdtcm = pdtcm.AddMonths(-1);
 
                     pdpFrom.SetDate(pdtcm.FirstDayOfMonth(), true);
                     pdpTo.SetDate(pdtcm.LastDayOfMonth(), true);
@@ -405,7 +405,7 @@ namespace Bradaren.PersianSpanDatePicker
                 case DatePickerItems.NextMonth:
                     PersianDateTime pdtrm = new PersianDateTime();
                     pdtrm = PersianDateTime.Now;
-                    pdtrm.AddMonths(1);
+                    pdtrm = pdtrm.AddMonths(1);
 
                     pdpFrom.SetDate(pdtrm.FirstDayOfMonth(), true);
                     pdpTo.SetDate(pdtrm.LastDayOfMonth(), true);
@@ -437,7 +437,7 @@ namespace Bradaren.PersianSpanDatePicker
                 case DatePickerItems.LastYear:
                     PersianDateTime pdtcy = new PersianDateTime();
                     pdtcy = PersianDateTime.Now;
-                    pdtcy.AddYears(-1);
+                    pdtcy = pdtcy.AddYears(-1);
                     
                     pdpFrom.SetDate(pdtcy.FirstDayOfYear(), true);
                     pdpTo.SetDate(pdtcy.LastDayOfYear(), true);
@@ -446,7 +446,7 @@ namespace Bradaren.PersianSpanDatePicker
                 case DatePickerItems.NextYear:
                     PersianDateTime pdtry = new PersianDateTime();
                     pdtry = PersianDateTime.Now;
-                    pdtry.AddYears(1);
+                    pdtry = pdtry.AddYears(1);
                     
                     pdpFrom.SetDate(pdtry.FirstDayOfYear(), true);
                     pdpTo.SetDate(pdtry.LastDayOfYear(), true);
@@ -464,7 +464,7 @@ namespace Bradaren.PersianSpanDatePicker
                     PersianDateTime pdtlo = new PersianDateTime();
                     pdtlo = PersianDateTime.Now;
                     pdpTo.SetDate(pdtlo, true);
-                    pdtlo.AddYears(-1);
+                    pdtlo = pdtlo.AddYears(-1);
                     pdpFrom.SetDate(pdtlo, true);
 
                     break;
@@ -473,7 +473,7 @@ namespace Bradaren.PersianSpanDatePicker
                     PersianDateTime pdtno = new PersianDateTime();
                     pdtno = PersianDateTime.Now;
                     pdpFrom.SetDate(pdtno, true);
-                    pdtno.AddYears(1);
+                    pdtno = pdtno.AddYears(1);
                     pdpTo.SetDate(pdtno, true);
 
                     break;
