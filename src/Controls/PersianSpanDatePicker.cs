@@ -16,7 +16,7 @@ namespace Bradaren.PersianSpanDatePicker
         #region Variables
 
         public delegate void ReloadDateHandler(object sender, DateEventArgs e);
-        private ReloadDateHandler l;
+        private ReloadDateHandler m_ReloadDate;
 
         #region UserDefinedProperties
 
@@ -53,9 +53,9 @@ namespace Bradaren.PersianSpanDatePicker
             {
                 for (; ; )
                 {
-                    var oldValue = l;
+                    var oldValue = m_ReloadDate;
                     var newValue = (ReloadDateHandler)Delegate.Combine(oldValue, value);
-                    if (System.Threading.Interlocked.CompareExchange(ref l, newValue, oldValue) == oldValue) break;
+                    if (System.Threading.Interlocked.CompareExchange(ref m_ReloadDate, newValue, oldValue) == oldValue) break;
                 }
             }
 
@@ -64,9 +64,9 @@ namespace Bradaren.PersianSpanDatePicker
             {
                 for (; ; )
                 {
-                    var oldValue = l;
+                    var oldValue = m_ReloadDate;
                     var newValue = (ReloadDateHandler)Delegate.Remove(oldValue, value);
-                    if (System.Threading.Interlocked.CompareExchange(ref l, newValue, oldValue) == oldValue) break;
+                    if (System.Threading.Interlocked.CompareExchange(ref m_ReloadDate, newValue, oldValue) == oldValue) break;
                 }
             }
         }
@@ -170,13 +170,13 @@ namespace Bradaren.PersianSpanDatePicker
         protected virtual void OnReloadDate(DateEventArgs e)
         {
             // Return if no one has been subscribe to the event.
-            if (l == null) return;
+            if (m_ReloadDate == null) return;
 
             // Do nothing if the date range is't correct.
             if (!IsValidRange) return;
 
             // Reload the controls.
-            l(this, e);
+            m_ReloadDate(this, e);
         }
         
         #region Events

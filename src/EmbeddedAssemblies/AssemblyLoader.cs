@@ -58,7 +58,7 @@ namespace EmbeddedAssemblies
                     RSACryptoServiceProvider.UseMachineKeyStore = true;
                     MD5 md5 = new MD5CryptoServiceProvider();
                     byte[] nameBytes = System.Text.Encoding.Unicode.GetBytes(GetShortName(args.Name.Trim()));
-                    String resourceName = ResourceKeys.ZZjUuhaX4(1648) + Convert.ToBase64String(md5.ComputeHash(nameBytes));
+                    String resourceName = ResourceKeys.GetString(1648) + Convert.ToBase64String(md5.ComputeHash(nameBytes));
                     Stream resourceStream = typeof(AssemblyLoader).Assembly.GetManifestResourceStream(resourceName);
                     if (resourceStream != null)
                     {

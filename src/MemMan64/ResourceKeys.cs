@@ -19,7 +19,7 @@ namespace MemMan64
         /// </summary>
         /// <param name="key">Key of the string.</param>
         /// <returns></returns>
-        internal static String ZZjUuhaX4(int key)
+        internal static String GetString(int key)
         {
             return m_Strings[key];
         }
