@@ -319,25 +319,21 @@ namespace Bradaren.PersianSpanDatePicker
                     break;
 
                 case DatePickerItems.Yesterday:
-                    PersianDateTime pdtToday = new PersianDateTime();
-                    pdtToday = PersianDateTime.Now;
+                    PersianDateTime pdtToday = PersianDateTime.Now;
 
                     pdpFrom.SetDate(pdtToday.AddDays(-1), true);
                     pdpTo.SetDate(pdtToday.AddDays(-1), true);
                     break;
 
                 case DatePickerItems.Tomorrow:
-                    PersianDateTime pdtTomorrow = new PersianDateTime();
-                    pdtTomorrow = new PersianDateTime();
-                    pdtTomorrow = PersianDateTime.Now;
+                    PersianDateTime pdtTomorrow = PersianDateTime.Now;
 
                     pdpFrom.SetDate(pdtTomorrow.AddDays(1), true);
                     pdpTo.SetDate(pdtTomorrow.AddDays(1), true);
                     break;
 
                 case DatePickerItems.LastSevenDays:
-                    PersianDateTime pdts = new PersianDateTime();
-                    pdts = PersianDateTime.Now;
+                    PersianDateTime pdts = PersianDateTime.Now;
                     PersianDateTime pdts2 = pdts.AddDays(-6);
 
                     pdpFrom.SetDate(pdts2, true);
@@ -346,8 +342,7 @@ namespace Bradaren.PersianSpanDatePicker
                     break;
 
                 case DatePickerItems.NextSevenDays:
-                    PersianDateTime pdtss = new PersianDateTime();
-                    pdtss = PersianDateTime.Now;
+                    PersianDateTime pdtss = PersianDateTime.Now;
 
                     pdpFrom.SetDate(pdtss, true);
                     pdpTo.SetDate(pdtss.AddDays(6), true);
@@ -355,8 +350,7 @@ namespace Bradaren.PersianSpanDatePicker
                     break;
 
                 case DatePickerItems.ThisWeek:
-                    PersianDateTime pdtfws = new PersianDateTime();
-                    pdtfws = PersianDateTime.Now;
+                    PersianDateTime pdtfws = PersianDateTime.Now;
 
                     pdpFrom.SetDate(pdtfws.FirstDayInWeek(), true);
                     pdpTo.SetDate(pdtfws.LastDayInWeek(), true);
@@ -364,8 +358,7 @@ namespace Bradaren.PersianSpanDatePicker
                     break;
 
                 case DatePickerItems.LastWeek:
-                    PersianDateTime pdtlws = new PersianDateTime();
-                    pdtlws = PersianDateTime.Now;
+                    PersianDateTime pdtlws = PersianDateTime.Now;
                     pdtlws = pdtlws.AddDays(-7);
 
                     pdpFrom.SetDate(pdtlws.FirstDayInWeek(), true);
@@ -374,8 +367,7 @@ namespace Bradaren.PersianSpanDatePicker
                     break;
 
                 case DatePickerItems.NextWeek:
-                    PersianDateTime pdtnws = new PersianDateTime();
-                    pdtnws = PersianDateTime.Now;
+                    PersianDateTime pdtnws = PersianDateTime.Now;
                     pdtnws = pdtnws.AddDays(7);
 
                     pdpFrom.SetDate(pdtnws.FirstDayInWeek(), true);
@@ -384,8 +376,7 @@ namespace Bradaren.PersianSpanDatePicker
                     break;
 
                 case DatePickerItems.ThisMonth:
-                    PersianDateTime pdttm = new PersianDateTime();
-                    pdttm = PersianDateTime.Now;
+                    PersianDateTime pdttm = PersianDateTime.Now;
 
                     pdpFrom.SetDate(pdttm.FirstDayOfMonth(), true);
                     pdpTo.SetDate(pdttm.LastDayOfMonth(), true);
@@ -393,8 +384,7 @@ namespace Bradaren.PersianSpanDatePicker
                     break;
 
                 case DatePickerItems.LastMonth:
-                    PersianDateTime pdtcm = new PersianDateTime();
-                    pdtcm = PersianDateTime.Now;
+                    PersianDateTime pdtcm = PersianDateTime.Now;
                     pdtcm = pdtcm.AddMonths(-1);
 
                     pdpFrom.SetDate(pdtcm.FirstDayOfMonth(), true);
@@ -403,8 +393,7 @@ namespace Bradaren.PersianSpanDatePicker
                     break;
 
                 case DatePickerItems.NextMonth:
-                    PersianDateTime pdtrm = new PersianDateTime();
-                    pdtrm = PersianDateTime.Now;
+                    PersianDateTime pdtrm = PersianDateTime.Now;
                     pdtrm = pdtrm.AddMonths(1);
 
                     pdpFrom.SetDate(pdtrm.FirstDayOfMonth(), true);
@@ -426,8 +415,7 @@ namespace Bradaren.PersianSpanDatePicker
 
                 case DatePickerItems.ThisYear:
 
-                    PersianDateTime pdtty = new PersianDateTime();
-                    pdtty = PersianDateTime.Now;
+                    PersianDateTime pdtty = PersianDateTime.Now;
 
                     pdpFrom.SetDate(pdtty.FirstDayOfYear(), true);
                     pdpTo.SetDate(pdtty.LastDayOfYear(), true);
@@ -435,8 +423,7 @@ namespace Bradaren.PersianSpanDatePicker
 
                 
                 case DatePickerItems.LastYear:
-                    PersianDateTime pdtcy = new PersianDateTime();
-                    pdtcy = PersianDateTime.Now;
+                    PersianDateTime pdtcy = PersianDateTime.Now;
                     pdtcy = pdtcy.AddYears(-1);
                     
                     pdpFrom.SetDate(pdtcy.FirstDayOfYear(), true);
@@ -444,8 +431,7 @@ namespace Bradaren.PersianSpanDatePicker
                     break;
 
                 case DatePickerItems.NextYear:
-                    PersianDateTime pdtry = new PersianDateTime();
-                    pdtry = PersianDateTime.Now;
+                    PersianDateTime pdtry = PersianDateTime.Now;
                     pdtry = pdtry.AddYears(1);
                     
                     pdpFrom.SetDate(pdtry.FirstDayOfYear(), true);
@@ -453,16 +439,14 @@ namespace Bradaren.PersianSpanDatePicker
                     break;
 
                 case DatePickerItems.YearTillNow:
-                    PersianDateTime pdtytn = new PersianDateTime();
-                    pdtytn = PersianDateTime.Now;
+                    PersianDateTime pdtytn = PersianDateTime.Now;
                     pdpFrom.SetDate(pdtytn.FirstDayOfYear(), true);
                     pdpTo.SetDate(pdtytn, true);
 
                     break;
 
                 case DatePickerItems.LastOneYear:
-                    PersianDateTime pdtlo = new PersianDateTime();
-                    pdtlo = PersianDateTime.Now;
+                    PersianDateTime pdtlo = PersianDateTime.Now;
                     pdpTo.SetDate(pdtlo, true);
                     pdtlo = pdtlo.AddYears(-1);
                     pdpFrom.SetDate(pdtlo, true);
@@ -470,8 +454,7 @@ namespace Bradaren.PersianSpanDatePicker
                     break;
 
                 case DatePickerItems.NextOneYear:
-                    PersianDateTime pdtno = new PersianDateTime();
-                    pdtno = PersianDateTime.Now;
+                    PersianDateTime pdtno = PersianDateTime.Now;
                     pdpFrom.SetDate(pdtno, true);
                     pdtno = pdtno.AddYears(1);
                     pdpTo.SetDate(pdtno, true);
@@ -479,8 +462,7 @@ namespace Bradaren.PersianSpanDatePicker
                     break;
                     
                 case DatePickerItems.MonthTillNow:
-                    PersianDateTime pdtmtn = new PersianDateTime();
-                    pdtmtn = PersianDateTime.Now;
+                    PersianDateTime pdtmtn = PersianDateTime.Now;
                     pdpFrom.SetDate(pdtmtn.FirstDayOfMonth(), true);
                     pdpTo.SetDate(pdtmtn, true);
 
